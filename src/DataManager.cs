@@ -1,0 +1,3 @@
+public class DataManager {
+	public static int NumberOfCupids;
+}

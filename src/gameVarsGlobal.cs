@@ -1,0 +1,3 @@
+public class gameVarsGlobal {
+	public static bool BombBlast;
+}
