@@ -44,7 +44,7 @@ public class CupidBonusManager : MonoBehaviour {
     /// </summary>
     public void explodeMe()
     {
-        // Adds points without the checkedMe guard, so a repeat call scores again.
+        if (checkedMe) return;
         DataManager.NumberOfCupids += 50;
 
         transform.parent.GetComponent<AudioSource>().Play();
