@@ -31,7 +31,7 @@ public class CupidBonusManager : MonoBehaviour {
             dianaManager.instance.dianaFrustrated();
             // Sparks are spawned as a separate object because this object is destroyed right
             // after.
-            GameObject clone = (GameObject)Instantiate(sparkbox, new Vector3(0, 0, 0), Quaternion.identity);
+            GameObject clone = Instantiate(sparkbox, new Vector3(0, 0, 0), Quaternion.identity);
             clone.transform.position = transform.position;
             clone.GetComponent<ParticleSystem>().Play();
             DestroyMe();
@@ -51,7 +51,7 @@ public class CupidBonusManager : MonoBehaviour {
         findName = this.transform.parent.gameObject;
         findName.GetComponentInChildren<CuteBirdManager>().IsHavingBomb = false;
         
-        GameObject clone = (GameObject)Instantiate(sparkbox, new Vector3(0, 0, 0), Quaternion.identity);
+        GameObject clone = Instantiate(sparkbox, new Vector3(0, 0, 0), Quaternion.identity);
         clone.transform.position = transform.position;
         clone.GetComponent<ParticleSystem>().Play();
         DestroyMe();
