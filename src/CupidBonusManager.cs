@@ -5,7 +5,6 @@ public class CupidBonusManager : MonoBehaviour {
 	public GameObject sparkbox;
 	public ParticleSystem sparkcreator;
 	bool checkedMe = false;
-	GameObject findName;
 	
 	// Use this for initialization
     void Start () {
@@ -48,8 +47,7 @@ public class CupidBonusManager : MonoBehaviour {
         DataManager.NumberOfCupids += 50;
 
         transform.parent.GetComponent<AudioSource>().Play();
-        findName = this.transform.parent.gameObject;
-        findName.GetComponentInChildren<CuteBirdManager>().IsHavingBomb = false;
+        this.transform.parent.gameObject.GetComponentInChildren<CuteBirdManager>().IsHavingBomb = false;
         
         GameObject clone = Instantiate(sparkbox, new Vector3(0, 0, 0), Quaternion.identity);
         clone.transform.position = transform.position;
